@@ -12,6 +12,13 @@ namespace RSA
     {
         private void Button1_Click(object sender, EventArgs b)
         {
+            // Conversions.ToDouble throws on an empty or non-numeric box, which would close the program.
+            if (!(Information.IsNumeric(TextBox1.Text) && Information.IsNumeric(TextBox2.Text) && Information.IsNumeric(TextBox3.Text)))
+            {
+                MsgBox("n, e and the number to encode must be numbers", MsgBoxStyle.OkOnly);
+                return;
+            }
+
             double n = Conversions.ToDouble(TextBox1.Text);
             double e = Conversions.ToDouble(TextBox2.Text);
             double inputNum = Conversions.ToDouble(TextBox3.Text);
@@ -40,6 +47,13 @@ namespace RSA
 
         private void Button2_Click(object sender, EventArgs e)
         {
+            // Conversions.ToDouble throws on an empty or non-numeric box, which would close the program.
+            if (!(Information.IsNumeric(TextBox11.Text) && Information.IsNumeric(TextBox10.Text) && Information.IsNumeric(TextBox9.Text)))
+            {
+                MsgBox("n, d and the number to decode must be numbers", MsgBoxStyle.OkOnly);
+                return;
+            }
+
             double n = Conversions.ToDouble(TextBox11.Text);
             double d = Conversions.ToDouble(TextBox10.Text);
             double inputNum = Conversions.ToDouble(TextBox9.Text);
@@ -100,8 +114,8 @@ namespace RSA
             // cannot overflow int.
             int n = checked(p * q);
             phi = Phi(n);
-            // The loop leaves when r is prime or when r is coprime to phi, whichever comes first.
-            while (r != Phi((long)Math.Round(r)) + 1)
+            // The loop leaves only when r is coprime to phi, so that d exists.
+            while (r != Phi((long)Math.Round(r)) + 1 || Gcd((long)Math.Round(phi), (long)Math.Round(r)) != 1L)
             {
                 r = Conversion.Int((phi - 1d + 1d) * SecureRnd() + 1d);
                 if (Gcd((long)Math.Round(phi), (long)Math.Round(r)) == 1L)

@@ -20,6 +20,29 @@ namespace RSA.Tests
             }
         }
 
+        // Clicks a button whose handler opens a modal MsgBox; the box's own message loop runs this
+        // timer, which presses its OK. Tells whether a box opened.
+        private static bool ClickAndCloseMessageBox(Form1 form, Button button)
+        {
+            bool shown = false;
+            using (var timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += (sender, args) =>
+                {
+                    var box = Application.OpenForms.Cast<Form>().FirstOrDefault(open => open != form);
+                    if (box == null)
+                        return;
+                    timer.Stop();
+                    shown = true;
+                    box.Controls.OfType<Button>().Single().PerformClick();
+                };
+                timer.Start();
+                button.PerformClick();
+            }
+
+            return shown;
+        }
+
         private static bool IsPrime(long number)
         {
             for (long divisor = 2; divisor * divisor <= number; divisor++)
@@ -38,6 +61,11 @@ namespace RSA.Tests
                 form.TextBox3.Text = "65";
                 form.Button1.PerformClick();
                 Assert.Equal("2790", form.TextBox4.Text);
+
+                // An empty box gets a message, not an exception that closes the program.
+                form.TextBox3.Text = "";
+                Assert.True(ClickAndCloseMessageBox(form, form.Button1), "no message box");
+                Assert.Equal("2790", form.TextBox4.Text);
             });
         }
 
@@ -50,6 +78,11 @@ namespace RSA.Tests
                 form.TextBox10.Text = "2753";
                 form.TextBox9.Text = "2790";
                 form.Button2.PerformClick();
+                Assert.Equal("65", form.TextBox12.Text);
+
+                // An empty box gets a message, not an exception that closes the program.
+                form.TextBox9.Text = "";
+                Assert.True(ClickAndCloseMessageBox(form, form.Button2), "no message box");
                 Assert.Equal("65", form.TextBox12.Text);
             });
         }
@@ -90,24 +123,7 @@ namespace RSA.Tests
                 form.TextBox13.Text = "3233";
                 form.TextBox14.Text = "17";
                 form.TextBox7.Text = "2753";
-                bool shown = false;
-                using (var timer = new Timer { Interval = 200 })
-                {
-                    // MsgBox is modal: its own message loop runs this timer, which presses its OK.
-                    timer.Tick += (sender, args) =>
-                    {
-                        var box = Application.OpenForms.Cast<Form>().FirstOrDefault(open => open != form);
-                        if (box == null)
-                            return;
-                        timer.Stop();
-                        shown = true;
-                        box.Controls.OfType<Button>().Single().PerformClick();
-                    };
-                    timer.Start();
-                    form.Button3.PerformClick();
-                }
-
-                Assert.True(shown, "no message box");
+                Assert.True(ClickAndCloseMessageBox(form, form.Button3), "no message box");
                 Assert.Equal("public key is (3233,17)\r\nprivate key is (3233,2753)", form.TextBox8.Text);
             });
         }
