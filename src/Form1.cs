@@ -1,925 +1,203 @@
-using System;
-using System.ComponentModel;
-using System.Diagnostics;
-using System.Drawing;
-using System.Runtime.CompilerServices;
-using System.Windows.Forms;
+using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
+using System;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
+using static Microsoft.VisualBasic.Interaction;
 
 namespace RSA
 {
-    [DesignerGenerated()]
-    public partial class Form1 : Form
+    public partial class Form1
     {
-        /// <summary>
-        /// Builds the controls and wires their Click handlers through the property setters below.
-        /// </summary>
-        public Form1()
+        private void Button1_Click(object sender, EventArgs b)
         {
-            // Must run before any handler reads the text boxes, since every control field is null
-            // until it does.
-            InitializeComponent();
+            // Conversions.ToDouble throws on an empty or non-numeric box, which would close the program.
+            if (!(Information.IsNumeric(TextBox1.Text) && Information.IsNumeric(TextBox2.Text) && Information.IsNumeric(TextBox3.Text)))
+            {
+                MsgBox("n, e and the number to encode must be numbers", MsgBoxStyle.OkOnly);
+                return;
+            }
+
+            double n = Conversions.ToDouble(TextBox1.Text);
+            double e = Conversions.ToDouble(TextBox2.Text);
+            double inputNum = Conversions.ToDouble(TextBox3.Text);
+            TextBox4.Text = Conversions.ToString(EncodeNum(n, e, inputNum));
         }
 
         /// <summary>
-        /// Disposes the designer container only when called from Dispose(), not from the finalizer,
-        /// and the finally block ensures the base form is released even if that throws.
+        /// Computes inputNum^e mod n by repeated multiplication, reducing after each step so the
+        /// running value stays below n. Example: n=33, e=3, input 4 gives 4, 16, 64%33=31.
         /// </summary>
-        [DebuggerNonUserCode()]
-        protected override void Dispose(bool disposing)
+        public object EncodeNum(double n, double e, double inputNum)
         {
-            try
+            double remainder = 1;
+            string strEncodedNum = "";
+            double num = e;
+            // Runs e times, so the cost grows with e; an e below 1 skips the loop and returns an
+            // empty string.
+            for (double power = 1, loopTo = num; power <= loopTo; power++)
             {
-                // The container can be null when no component needing it was created, which is why
-                // it is checked before use.
-                if (disposing && components is object)
-                    components.Dispose();
+                remainder = remainder * inputNum % n;
+                strEncodedNum = Conversions.ToString(remainder);
             }
-            finally
+
+            return strEncodedNum;
+        }
+
+        private void Button2_Click(object sender, EventArgs e)
+        {
+            // Conversions.ToDouble throws on an empty or non-numeric box, which would close the program.
+            if (!(Information.IsNumeric(TextBox11.Text) && Information.IsNumeric(TextBox10.Text) && Information.IsNumeric(TextBox9.Text)))
             {
-                base.Dispose(disposing);
+                MsgBox("n, d and the number to decode must be numbers", MsgBoxStyle.OkOnly);
+                return;
             }
+
+            double n = Conversions.ToDouble(TextBox11.Text);
+            double d = Conversions.ToDouble(TextBox10.Text);
+            double inputNum = Conversions.ToDouble(TextBox9.Text);
+            TextBox12.Text = Conversions.ToString(DecodeNum(n, d, inputNum));
         }
 
         /// <summary>
-        /// Holds non-control components that need disposal with the form; nothing shown adds to it.
+        /// Same repeated-multiply power as EncodeNum, with d in place of e; decoding 31 with n=33,
+        /// d=7 gives back 4.
         /// </summary>
-        private IContainer components;
-
-        [System.Diagnostics.DebuggerStepThrough()]
-        private void InitializeComponent()
+        public object DecodeNum(double n, double d, double inputNum)
         {
-            var resources = new ComponentResourceManager(typeof(Form1));
-            Button1 = new Button();
-            TextBox1 = new TextBox();
-            TextBox2 = new TextBox();
-            Label1 = new Label();
-            Label2 = new Label();
-            Label3 = new Label();
-            TextBox4 = new TextBox();
-            Label4 = new Label();
-            TextBox3 = new TextBox();
-            TextBox5 = new TextBox();
-            TextBox6 = new TextBox();
-            TextBox7 = new TextBox();
-            Label5 = new Label();
-            Label6 = new Label();
-            Label7 = new Label();
-            TextBox9 = new TextBox();
-            TextBox10 = new TextBox();
-            TextBox11 = new TextBox();
-            Label8 = new Label();
-            Label9 = new Label();
-            Label10 = new Label();
-            Button2 = new Button();
-            TextBox12 = new TextBox();
-            Label11 = new Label();
-            TextBox13 = new TextBox();
-            Label12 = new Label();
-            TextBox8 = new TextBox();
-            Button3 = new Button();
-            Button4 = new Button();
-            TextBox14 = new TextBox();
-            Label13 = new Label();
-            SuspendLayout();
-            // 
-            // Button1
-            // 
-            Button1.Location = new Point(51, 95);
-            Button1.Margin = new Padding(1, 1, 1, 1);
-            Button1.Name = "Button1";
-            Button1.Size = new Size(63, 22);
-            Button1.TabIndex = 0;
-            Button1.Text = "Encode";
-            Button1.UseVisualStyleBackColor = true;
-            // 
-            // TextBox1
-            // 
-            TextBox1.Location = new Point(15, 34);
-            TextBox1.Margin = new Padding(1, 1, 1, 1);
-            TextBox1.Name = "TextBox1";
-            TextBox1.Size = new Size(60, 20);
-            TextBox1.TabIndex = 1;
-            // 
-            // TextBox2
-            // 
-            TextBox2.Location = new Point(86, 34);
-            TextBox2.Margin = new Padding(1, 1, 1, 1);
-            TextBox2.Name = "TextBox2";
-            TextBox2.Size = new Size(63, 20);
-            TextBox2.TabIndex = 2;
-            // 
-            // Label1
-            // 
-            Label1.AutoSize = true;
-            Label1.Location = new Point(41, 19);
-            Label1.Margin = new Padding(1, 0, 1, 0);
-            Label1.Name = "Label1";
-            Label1.Size = new Size(13, 13);
-            Label1.TabIndex = 4;
-            Label1.Text = "n";
-            // 
-            // Label2
-            // 
-            Label2.AutoSize = true;
-            Label2.Location = new Point(109, 19);
-            Label2.Margin = new Padding(1, 0, 1, 0);
-            Label2.Name = "Label2";
-            Label2.Size = new Size(13, 13);
-            Label2.TabIndex = 5;
-            Label2.Text = "e";
-            // 
-            // Label3
-            // 
-            Label3.AutoSize = true;
-            Label3.Location = new Point(43, 121);
-            Label3.Margin = new Padding(1, 0, 1, 0);
-            Label3.Name = "Label3";
-            Label3.Size = new Size(75, 13);
-            Label3.TabIndex = 6;
-            Label3.Text = "Encoded Num";
-            // 
-            // TextBox4
-            // 
-            TextBox4.Location = new Point(15, 135);
-            TextBox4.Margin = new Padding(1, 1, 1, 1);
-            TextBox4.Name = "TextBox4";
-            TextBox4.Size = new Size(136, 20);
-            TextBox4.TabIndex = 7;
-            // 
-            // Label4
-            // 
-            Label4.AutoSize = true;
-            Label4.Location = new Point(23, 57);
-            Label4.Margin = new Padding(1, 0, 1, 0);
-            Label4.Name = "Label4";
-            Label4.Size = new Size(108, 13);
-            Label4.TabIndex = 8;
-            Label4.Text = "Enter Num to encode";
-            // 
-            // TextBox3
-            // 
-            TextBox3.Location = new Point(15, 71);
-            TextBox3.Margin = new Padding(1, 1, 1, 1);
-            TextBox3.Name = "TextBox3";
-            TextBox3.Size = new Size(136, 20);
-            TextBox3.TabIndex = 10;
-            // 
-            // TextBox5
-            // 
-            TextBox5.Location = new Point(15, 204);
-            TextBox5.Name = "TextBox5";
-            TextBox5.Size = new Size(60, 20);
-            TextBox5.TabIndex = 12;
-            // 
-            // TextBox6
-            // 
-            TextBox6.Location = new Point(86, 204);
-            TextBox6.Name = "TextBox6";
-            TextBox6.Size = new Size(63, 20);
-            TextBox6.TabIndex = 13;
-            // 
-            // TextBox7
-            // 
-            TextBox7.Location = new Point(12, 243);
-            TextBox7.Name = "TextBox7";
-            TextBox7.Size = new Size(42, 20);
-            TextBox7.TabIndex = 14;
-            // 
-            // Label5
-            // 
-            Label5.AutoSize = true;
-            Label5.Location = new Point(23, 187);
-            Label5.Name = "Label5";
-            Label5.Size = new Size(39, 13);
-            Label5.TabIndex = 15;
-            Label5.Text = "Prime1";
-            // 
-            // Label6
-            // 
-            Label6.AutoSize = true;
-            Label6.Location = new Point(95, 187);
-            Label6.Name = "Label6";
-            Label6.Size = new Size(39, 13);
-            Label6.TabIndex = 16;
-            Label6.Text = "Prime2";
-            // 
-            // Label7
-            // 
-            Label7.AutoSize = true;
-            Label7.Location = new Point(23, 227);
-            Label7.Name = "Label7";
-            Label7.Size = new Size(13, 13);
-            Label7.TabIndex = 17;
-            Label7.Text = "d";
-            // 
-            // TextBox9
-            // 
-            TextBox9.Location = new Point(207, 71);
-            TextBox9.Margin = new Padding(1, 1, 1, 1);
-            TextBox9.Name = "TextBox9";
-            TextBox9.Size = new Size(136, 20);
-            TextBox9.TabIndex = 19;
-            // 
-            // TextBox10
-            // 
-            TextBox10.Location = new Point(284, 34);
-            TextBox10.Margin = new Padding(1, 1, 1, 1);
-            TextBox10.Name = "TextBox10";
-            TextBox10.Size = new Size(59, 20);
-            TextBox10.TabIndex = 20;
-            // 
-            // TextBox11
-            // 
-            TextBox11.Location = new Point(207, 34);
-            TextBox11.Margin = new Padding(1, 1, 1, 1);
-            TextBox11.Name = "TextBox11";
-            TextBox11.Size = new Size(59, 20);
-            TextBox11.TabIndex = 21;
-            // 
-            // Label8
-            // 
-            Label8.AutoSize = true;
-            Label8.Location = new Point(304, 19);
-            Label8.Margin = new Padding(1, 0, 1, 0);
-            Label8.Name = "Label8";
-            Label8.Size = new Size(13, 13);
-            Label8.TabIndex = 22;
-            Label8.Text = "d";
-            // 
-            // Label9
-            // 
-            Label9.AutoSize = true;
-            Label9.Location = new Point(233, 19);
-            Label9.Margin = new Padding(1, 0, 1, 0);
-            Label9.Name = "Label9";
-            Label9.Size = new Size(13, 13);
-            Label9.TabIndex = 23;
-            Label9.Text = "n";
-            // 
-            // Label10
-            // 
-            Label10.AutoSize = true;
-            Label10.Location = new Point(222, 54);
-            Label10.Margin = new Padding(1, 0, 1, 0);
-            Label10.Name = "Label10";
-            Label10.Size = new Size(108, 13);
-            Label10.TabIndex = 24;
-            Label10.Text = "Enter Num to decode";
-            // 
-            // Button2
-            // 
-            Button2.Location = new Point(236, 93);
-            Button2.Margin = new Padding(1, 1, 1, 1);
-            Button2.Name = "Button2";
-            Button2.Size = new Size(63, 22);
-            Button2.TabIndex = 25;
-            Button2.Text = "Decode";
-            Button2.UseVisualStyleBackColor = true;
-            // 
-            // TextBox12
-            // 
-            TextBox12.Location = new Point(207, 135);
-            TextBox12.Margin = new Padding(1, 1, 1, 1);
-            TextBox12.Name = "TextBox12";
-            TextBox12.Size = new Size(136, 20);
-            TextBox12.TabIndex = 26;
-            // 
-            // Label11
-            // 
-            Label11.AutoSize = true;
-            Label11.Location = new Point(233, 121);
-            Label11.Margin = new Padding(1, 0, 1, 0);
-            Label11.Name = "Label11";
-            Label11.Size = new Size(76, 13);
-            Label11.TabIndex = 27;
-            Label11.Text = "Decoded Num";
-            // 
-            // TextBox13
-            // 
-            TextBox13.Location = new Point(107, 243);
-            TextBox13.Name = "TextBox13";
-            TextBox13.Size = new Size(42, 20);
-            TextBox13.TabIndex = 29;
-            // 
-            // Label12
-            // 
-            Label12.AutoSize = true;
-            Label12.Location = new Point(109, 227);
-            Label12.Name = "Label12";
-            Label12.Size = new Size(36, 13);
-            Label12.TabIndex = 30;
-            Label12.Text = "new n";
-            // 
-            // TextBox8
-            // 
-            TextBox8.Location = new Point(207, 204);
-            TextBox8.Margin = new Padding(1, 1, 1, 1);
-            TextBox8.Multiline = true;
-            TextBox8.Name = "TextBox8";
-            TextBox8.Size = new Size(136, 59);
-            TextBox8.TabIndex = 31;
-            // 
-            // Button3
-            // 
-            Button3.Location = new Point(223, 166);
-            Button3.Margin = new Padding(1, 1, 1, 1);
-            Button3.Name = "Button3";
-            Button3.Size = new Size(107, 34);
-            Button3.TabIndex = 32;
-            Button3.Text = "Extra Feature";
-            Button3.UseVisualStyleBackColor = true;
-            // 
-            // Button4
-            // 
-            Button4.Location = new Point(51, 164);
-            Button4.Margin = new Padding(1, 1, 1, 1);
-            Button4.Name = "Button4";
-            Button4.Size = new Size(62, 22);
-            Button4.TabIndex = 33;
-            Button4.Text = "GetPrime";
-            Button4.UseVisualStyleBackColor = true;
-            // 
-            // TextBox14
-            // 
-            TextBox14.Location = new Point(60, 243);
-            TextBox14.Name = "TextBox14";
-            TextBox14.Size = new Size(42, 20);
-            TextBox14.TabIndex = 34;
-            // 
-            // Label13
-            // 
-            Label13.AutoSize = true;
-            Label13.Location = new Point(72, 227);
-            Label13.Name = "Label13";
-            Label13.Size = new Size(13, 13);
-            Label13.TabIndex = 35;
-            Label13.Text = "e";
-            // 
-            // Form1
-            // 
-            AutoScaleDimensions = new SizeF(6.0f, 13.0f);
-            AutoScaleMode = AutoScaleMode.Font;
-            BackgroundImage = (Image)resources.GetObject("$this.BackgroundImage");
-            BackgroundImageLayout = ImageLayout.Stretch;
-            ClientSize = new Size(370, 300);
-            Controls.Add(Label13);
-            Controls.Add(TextBox14);
-            Controls.Add(Button4);
-            Controls.Add(Button3);
-            Controls.Add(TextBox8);
-            Controls.Add(Label12);
-            Controls.Add(TextBox13);
-            Controls.Add(Label11);
-            Controls.Add(TextBox12);
-            Controls.Add(Button2);
-            Controls.Add(Label10);
-            Controls.Add(Label9);
-            Controls.Add(Label8);
-            Controls.Add(TextBox11);
-            Controls.Add(TextBox10);
-            Controls.Add(TextBox9);
-            Controls.Add(Label7);
-            Controls.Add(Label6);
-            Controls.Add(Label5);
-            Controls.Add(TextBox7);
-            Controls.Add(TextBox6);
-            Controls.Add(TextBox5);
-            Controls.Add(TextBox3);
-            Controls.Add(Label4);
-            Controls.Add(TextBox4);
-            Controls.Add(Label3);
-            Controls.Add(Label2);
-            Controls.Add(Label1);
-            Controls.Add(TextBox2);
-            Controls.Add(TextBox1);
-            Controls.Add(Button1);
-            Margin = new Padding(1, 1, 1, 1);
-            Name = "Form1";
-            Text = "Form1";
-            ResumeLayout(false);
-            PerformLayout();
+            double remainder;
+            string strDecodedNum = "";
+            remainder = 1;
+            double num = d;
+            for (double power = 1, loopTo = num; power <= loopTo; power++)
+            {
+                remainder = remainder * inputNum % n;
+                strDecodedNum = Conversions.ToString(remainder);
+            }
+
+            return strDecodedNum;
+        }
+
+        private void Button3_Click_1(object sender, EventArgs x)
+        {
+            MsgBox("The Textbox below will represent the public key and private key that generated by the two random prime", MsgBoxStyle.OkOnly);
+            TextBox8.Text = "public key is (" + TextBox13.Text + "," + TextBox14.Text + ")";
+            TextBox8.Text = TextBox8.Text + "\r\nprivate key is (" + TextBox13.Text + "," + TextBox7.Text + ")";
+        }
+
+        private void Button4_Click(object sender, EventArgs x)
+        {
+            GeneratePrime();
         }
 
         /// <summary>
-        /// Each control property with a handler rewires its Click event in the setter, so assigning
-        /// a new control moves the handler from the old instance to the new one and never leaves
-        /// both attached.
+        /// Picks two random primes from 100 to 1000, then a public exponent coprime to phi(n), and
+        /// fills the key boxes.
         /// </summary>
-        internal virtual Button Button1
+        public object GeneratePrime()
         {
-            get
+            object ReturnValue = default;
+            double r = 0;
+            double phi;
+            int p = 10;
+            int q = 10;
+            // A number p is prime exactly when phi(p)=p-1; the start value 10 fails this, so the
+            // loop always draws at least once.
+            while (p != Phi(p) + 1)
+                p = (int)Conversion.Int(901f * SecureRnd() + 100f);
+            while (q != Phi(q) + 1)
+                q = (int)Conversion.Int(901f * SecureRnd() + 100f);
+            TextBox5.Text = Conversions.ToString(p);
+            TextBox6.Text = Conversions.ToString(q);
+            // With both primes below 1001, n stays under about a million, so the checked product
+            // cannot overflow int.
+            int n = checked(p * q);
+            phi = Phi(n);
+            // The loop leaves only when r is coprime to phi, so that d exists.
+            while (r != Phi((long)Math.Round(r)) + 1 || Gcd((long)Math.Round(phi), (long)Math.Round(r)) != 1L)
             {
-                return _Button1;
+                r = Conversion.Int((phi - 1d + 1d) * SecureRnd() + 1d);
+                if (Gcd((long)Math.Round(phi), (long)Math.Round(r)) == 1L)
+                    break;
             }
 
-            // Synchronized locks on the form instance while the handler is swapped, so two setters
-            // running at once cannot interleave the detach and attach steps.
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                // A fresh delegate is built on each set, but removal still works because delegates
-                // bound to the same method and target compare equal.
-                var evVoidhandler = new EventHandler(Button1_Click);
-                // The first assignment from InitializeComponent finds the backing field null, so
-                // there is nothing to detach yet.
-                if (_Button1 != null)
-                {
-                    _Button1.Click -= evVoidhandler;
-                }
-
-                // The field must change between the detach and the attach; reversing the order
-                // would unhook the new button instead of the old one.
-                _Button1 = value;
-                if (_Button1 != null)
-                {
-                    _Button1.Click += evVoidhandler;
-                }
-            }
+            TextBox14.Text = Conversions.ToString(r);
+            TextBox13.Text = Conversions.ToString(n);
+            TextBox7.Text = Conversions.ToString(CalculateD(n, r));
+            return ReturnValue;
         }
 
-        private Button _Button1;
-        internal virtual TextBox TextBox1
+        /// <summary>
+        /// Keeps the top 24 random bits and divides by 2^24, giving a value in [0,1) that a float
+        /// holds exactly.
+        /// </summary>
+        private static float SecureRnd()
         {
-            get
-            {
-                return _TextBox1;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _TextBox1 = value;
-            }
+            var bytes = new byte[4];
+            using (var rng = RandomNumberGenerator.Create())
+                rng.GetBytes(bytes);
+            return (BitConverter.ToUInt32(bytes, 0) >> 8) / 16777216f;
         }
 
-        private TextBox _TextBox1;
-        internal virtual TextBox TextBox2
+        public double CalculateD(double n, double e)
         {
-            get
-            {
-                return _TextBox2;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _TextBox2 = value;
-            }
+            double phi = Phi((long)Math.Round(n));
+            return Inverse((long)Math.Round(e), (long)Math.Round(phi));
         }
 
-        private TextBox _TextBox2;
-        internal virtual Label Label1
+        /// <summary>
+        /// Searches i=1,2,... for i*e mod n = 1; returns 0 if none is found before i reaches n.
+        /// </summary>
+        public long Inverse(long e, long n)
         {
-            get
+            long i = 0L;
+            long remainder = 0L;
+            while (remainder != 1L)
             {
-                return _Label1;
+                i = checked(i + 1L);
+                remainder = checked(i * e) % n;
+                if (i == n)
+                    return 0L;
             }
 
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _Label1 = value;
-            }
+            return i;
         }
 
-        private Label _Label1;
-        internal virtual Label Label2
+        /// <summary>
+        /// Euclid's algorithm; a zero smaller input makes the first modulo divide by zero.
+        /// </summary>
+        public long Gcd(long input1, long input2)
         {
-            get
+            long a, b;
+            long result = Math.Max(input1, input2);
+            a = Math.Min(input1, input2);
+            b = result % a;
+            while (b > 0L)
             {
-                return _Label2;
+                result = a;
+                a = b;
+                b = result % a;
             }
 
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _Label2 = value;
-            }
+            return a;
         }
 
-        private Label _Label2;
-        internal virtual Label Label3
+        /// <summary>
+        /// Counts 1..n-1 coprime to n, which takes O(n) gcd calls, slow for n near a million.
+        /// </summary>
+        public long Phi(long n)
         {
-            get
+            var count = 0;
+            int i;
+            long upperBound = n - 1L;
+            for (i = 1; i <= upperBound; i = (int)checked(i + 1L))
             {
-                return _Label3;
+                if (Gcd(i, n) == 1L)
+                    count = (int)checked(count + 1L);
             }
 
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _Label3 = value;
-            }
+            return count;
         }
-
-        private Label _Label3;
-        internal virtual TextBox TextBox4
-        {
-            get
-            {
-                return _TextBox4;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _TextBox4 = value;
-            }
-        }
-
-        private TextBox _TextBox4;
-        internal virtual Label Label4
-        {
-            get
-            {
-                return _Label4;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _Label4 = value;
-            }
-        }
-
-        private Label _Label4;
-        internal virtual TextBox TextBox3
-        {
-            get
-            {
-                return _TextBox3;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _TextBox3 = value;
-            }
-        }
-
-        private TextBox _TextBox3;
-        internal virtual TextBox TextBox5
-        {
-            get
-            {
-                return _TextBox5;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _TextBox5 = value;
-            }
-        }
-
-        private TextBox _TextBox5;
-        internal virtual TextBox TextBox6
-        {
-            get
-            {
-                return _TextBox6;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _TextBox6 = value;
-            }
-        }
-
-        private TextBox _TextBox6;
-        internal virtual TextBox TextBox7
-        {
-            get
-            {
-                return _TextBox7;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _TextBox7 = value;
-            }
-        }
-
-        private TextBox _TextBox7;
-        internal virtual Label Label5
-        {
-            get
-            {
-                return _Label5;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _Label5 = value;
-            }
-        }
-
-        private Label _Label5;
-        internal virtual Label Label6
-        {
-            get
-            {
-                return _Label6;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _Label6 = value;
-            }
-        }
-
-        private Label _Label6;
-        internal virtual Label Label7
-        {
-            get
-            {
-                return _Label7;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _Label7 = value;
-            }
-        }
-
-        private Label _Label7;
-        internal virtual TextBox TextBox9
-        {
-            get
-            {
-                return _TextBox9;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _TextBox9 = value;
-            }
-        }
-
-        private TextBox _TextBox9;
-        internal virtual TextBox TextBox10
-        {
-            get
-            {
-                return _TextBox10;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _TextBox10 = value;
-            }
-        }
-
-        private TextBox _TextBox10;
-        internal virtual TextBox TextBox11
-        {
-            get
-            {
-                return _TextBox11;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _TextBox11 = value;
-            }
-        }
-
-        private TextBox _TextBox11;
-        internal virtual Label Label8
-        {
-            get
-            {
-                return _Label8;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _Label8 = value;
-            }
-        }
-
-        private Label _Label8;
-        internal virtual Label Label9
-        {
-            get
-            {
-                return _Label9;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _Label9 = value;
-            }
-        }
-
-        private Label _Label9;
-        internal virtual Label Label10
-        {
-            get
-            {
-                return _Label10;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _Label10 = value;
-            }
-        }
-
-        private Label _Label10;
-        internal virtual Button Button2
-        {
-            get
-            {
-                return _Button2;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                var evVoidhandler = new EventHandler(Button2_Click);
-                if (_Button2 != null)
-                {
-                    _Button2.Click -= evVoidhandler;
-                }
-
-                _Button2 = value;
-                if (_Button2 != null)
-                {
-                    _Button2.Click += evVoidhandler;
-                }
-            }
-        }
-
-        private Button _Button2;
-        internal virtual TextBox TextBox12
-        {
-            get
-            {
-                return _TextBox12;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _TextBox12 = value;
-            }
-        }
-
-        private TextBox _TextBox12;
-        internal virtual Label Label11
-        {
-            get
-            {
-                return _Label11;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _Label11 = value;
-            }
-        }
-
-        private Label _Label11;
-        internal virtual TextBox TextBox13
-        {
-            get
-            {
-                return _TextBox13;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _TextBox13 = value;
-            }
-        }
-
-        private TextBox _TextBox13;
-        internal virtual Label Label12
-        {
-            get
-            {
-                return _Label12;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _Label12 = value;
-            }
-        }
-
-        private Label _Label12;
-        internal virtual TextBox TextBox8
-        {
-            get
-            {
-                return _TextBox8;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _TextBox8 = value;
-            }
-        }
-
-        private TextBox _TextBox8;
-        internal virtual Button Button3
-        {
-            get
-            {
-                return _Button3;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                // This button's handler has a suffixed name; the setter binds that method, so
-                // renaming it here and in Form1A must stay in step.
-                var evVoidhandler = new EventHandler(Button3_Click_1);
-                if (_Button3 != null)
-                {
-                    _Button3.Click -= evVoidhandler;
-                }
-
-                _Button3 = value;
-                if (_Button3 != null)
-                {
-                    _Button3.Click += evVoidhandler;
-                }
-            }
-        }
-
-        private Button _Button3;
-        internal virtual Button Button4
-        {
-            get
-            {
-                return _Button4;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                var evVoidhandler = new EventHandler(Button4_Click);
-                if (_Button4 != null)
-                {
-                    _Button4.Click -= evVoidhandler;
-                }
-
-                _Button4 = value;
-                if (_Button4 != null)
-                {
-                    _Button4.Click += evVoidhandler;
-                }
-            }
-        }
-
-        private Button _Button4;
-        internal virtual TextBox TextBox14
-        {
-            get
-            {
-                return _TextBox14;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _TextBox14 = value;
-            }
-        }
-
-        private TextBox _TextBox14;
-        internal virtual Label Label13
-        {
-            get
-            {
-                return _Label13;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _Label13 = value;
-            }
-        }
-
-        private Label _Label13;
     }
 }
