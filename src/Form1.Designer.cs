@@ -849,9 +849,7 @@ namespace RSA
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                // This button's handler has a suffixed name; the setter binds that method, so
-                // renaming it here and in Form1A must stay in step.
-                var evVoidhandler = new EventHandler(Button3_Click_1);
+                var evVoidhandler = new EventHandler(Button3_Click);
                 if (_Button3 != null)
                 {
                     _Button3.Click -= evVoidhandler;
