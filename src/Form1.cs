@@ -1,9 +1,7 @@
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
-using System.Linq;
 using System.Security.Cryptography;
-using System.Text;
 using static Microsoft.VisualBasic.Interaction;
 
 namespace RSA
@@ -33,10 +31,9 @@ namespace RSA
         {
             double remainder = 1;
             string strEncodedNum = "";
-            double num = e;
             // Runs e times, so the cost grows with e; an e below 1 skips the loop and returns an
             // empty string.
-            for (double power = 1, loopTo = num; power <= loopTo; power++)
+            for (double power = 1; power <= e; power++)
             {
                 remainder = remainder * inputNum % n;
                 strEncodedNum = Conversions.ToString(remainder);
@@ -66,11 +63,9 @@ namespace RSA
         /// </summary>
         public object DecodeNum(double n, double d, double inputNum)
         {
-            double remainder;
+            double remainder = 1;
             string strDecodedNum = "";
-            remainder = 1;
-            double num = d;
-            for (double power = 1, loopTo = num; power <= loopTo; power++)
+            for (double power = 1; power <= d; power++)
             {
                 remainder = remainder * inputNum % n;
                 strDecodedNum = Conversions.ToString(remainder);
@@ -95,9 +90,8 @@ namespace RSA
         /// Picks two random primes from 100 to 1000, then a public exponent coprime to phi(n), and
         /// fills the key boxes.
         /// </summary>
-        public object GeneratePrime()
+        public void GeneratePrime()
         {
-            object ReturnValue = default;
             double r = 0;
             double phi;
             int p = 10;
@@ -125,7 +119,6 @@ namespace RSA
             TextBox14.Text = Conversions.ToString(r);
             TextBox13.Text = Conversions.ToString(n);
             TextBox7.Text = Conversions.ToString(CalculateD(n, r));
-            return ReturnValue;
         }
 
         /// <summary>
@@ -189,12 +182,10 @@ namespace RSA
         public long Phi(long n)
         {
             var count = 0;
-            int i;
-            long upperBound = n - 1L;
-            for (i = 1; i <= upperBound; i = (int)checked(i + 1L))
+            for (int i = 1; i <= n - 1L; i++)
             {
                 if (Gcd(i, n) == 1L)
-                    count = (int)checked(count + 1L);
+                    count++;
             }
 
             return count;
