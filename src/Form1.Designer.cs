@@ -32,7 +32,7 @@ namespace RSA
             {
                 // The container can be null when no component needing it was created, which is why
                 // it is checked before use.
-                if (disposing && components is object)
+                if (disposing && components != null)
                     components.Dispose();
             }
             finally
@@ -420,12 +420,12 @@ namespace RSA
             {
                 // A fresh delegate is built on each set, but removal still works because delegates
                 // bound to the same method and target compare equal.
-                var evVoidhandler = new EventHandler(Button1_Click);
+                var handler = new EventHandler(Button1_Click);
                 // The first assignment from InitializeComponent finds the backing field null, so
                 // there is nothing to detach yet.
                 if (_Button1 != null)
                 {
-                    _Button1.Click -= evVoidhandler;
+                    _Button1.Click -= handler;
                 }
 
                 // The field must change between the detach and the attach; reversing the order
@@ -433,7 +433,7 @@ namespace RSA
                 _Button1 = value;
                 if (_Button1 != null)
                 {
-                    _Button1.Click += evVoidhandler;
+                    _Button1.Click += handler;
                 }
             }
         }
@@ -749,16 +749,16 @@ namespace RSA
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var evVoidhandler = new EventHandler(Button2_Click);
+                var handler = new EventHandler(Button2_Click);
                 if (_Button2 != null)
                 {
-                    _Button2.Click -= evVoidhandler;
+                    _Button2.Click -= handler;
                 }
 
                 _Button2 = value;
                 if (_Button2 != null)
                 {
-                    _Button2.Click += evVoidhandler;
+                    _Button2.Click += handler;
                 }
             }
         }
@@ -849,16 +849,16 @@ namespace RSA
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var evVoidhandler = new EventHandler(Button3_Click);
+                var handler = new EventHandler(Button3_Click);
                 if (_Button3 != null)
                 {
-                    _Button3.Click -= evVoidhandler;
+                    _Button3.Click -= handler;
                 }
 
                 _Button3 = value;
                 if (_Button3 != null)
                 {
-                    _Button3.Click += evVoidhandler;
+                    _Button3.Click += handler;
                 }
             }
         }
@@ -874,16 +874,16 @@ namespace RSA
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var evVoidhandler = new EventHandler(Button4_Click);
+                var handler = new EventHandler(Button4_Click);
                 if (_Button4 != null)
                 {
-                    _Button4.Click -= evVoidhandler;
+                    _Button4.Click -= handler;
                 }
 
                 _Button4 = value;
                 if (_Button4 != null)
                 {
-                    _Button4.Click += evVoidhandler;
+                    _Button4.Click += handler;
                 }
             }
         }
