@@ -109,7 +109,7 @@ namespace RSA
             int n = checked(p * q);
             phi = Phi(n);
             // The loop leaves only when r is coprime to phi, so that d exists.
-            while (r != Phi((long)Math.Round(r)) + 1 || Gcd((long)Math.Round(phi), (long)Math.Round(r)) != 1L)
+            while (true)
             {
                 r = Conversion.Int((phi - 1d + 1d) * SecureRnd() + 1d);
                 if (Gcd((long)Math.Round(phi), (long)Math.Round(r)) == 1L)
